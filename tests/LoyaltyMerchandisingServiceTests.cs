@@ -93,8 +93,9 @@ namespace Mercury.LR.NETProxy.Tests
 
         [Fact]
         public void OtherAnswersReachTheCaller() {
-            Assert.Equal(GetMerchandisedProductsResponseType.RequestedPageOutOfRange, Page(4, 3).ResponseType);
-            Assert.Empty(Page(4, 3).Products);
+            var pastTheEnd = Page(4, 3);
+            Assert.Equal(GetMerchandisedProductsResponseType.RequestedPageOutOfRange, pastTheEnd.ResponseType);
+            Assert.Empty(pastTheEnd.Products);
             Assert.Equal(GetMerchandisedProductsResponseType.RequestedPageOutOfRange, proxy.GetMerchandisedProducts(new GetMerchandisedProductsRequest { PageNumber = 1, NumberOfItemsPerPage = 3 }).ResponseType);
             Assert.Equal(GetMerchandisedProductDetailsResponseType.ClientSKURequired, Details("", null).ResponseType);
             Assert.Equal(GetMerchandisedProductDetailsResponseType.ClientSKUNotFound, Details("MUG-RED", ProductCategoryType.GiftCard).ResponseType);
